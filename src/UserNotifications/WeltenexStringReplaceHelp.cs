@@ -18,9 +18,7 @@ public static class WeltenexStringReplaceHelp
         string relVal = str;
         foreach (KeyValuePair<string, string> keyValue in keyValues)
         {
-            // The key goes in unescaped as a regex pattern, so regex metacharacters in a key
-            // change the match; "$" in a value acts as a substitution token.
-            relVal = Regex.Replace(relVal, Pattern(keyValue.Key), keyValue.Value, RegexOptions.IgnoreCase);
+            relVal = Regex.Replace(relVal, Regex.Escape(Pattern(keyValue.Key)), _ => keyValue.Value, RegexOptions.IgnoreCase);
         }
 
         return relVal;
