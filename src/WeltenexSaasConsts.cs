@@ -1,5 +1,3 @@
-using Volo.Abp.BackgroundJobs;
-
 namespace Weltenex.Saas;
 
 public static class WeltenexSaasConsts

@@ -1,5 +1,3 @@
-using Volo.Abp.MultiTenancy;
-
 namespace Weltenex.Saas.UserNotifications
 {
     /// <summary>

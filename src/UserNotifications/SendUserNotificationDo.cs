@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Volo.Abp.MultiTenancy;
 
 namespace Weltenex.Saas.UserNotifications;
 
